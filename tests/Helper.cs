@@ -52,9 +52,17 @@ namespace WindowsFormsApp1.Tests
             return texts;
         }
 
-        public static string Shown(Form form, string button)
+        /// <summary>Presses the button and returns the text of the one message box it shows.</summary>
+        public static string Message(Form form, string button)
         {
             return Answer(() => Click(form, button)).Single();
+        }
+
+        /// <summary>The error that the form's private errorProvider1 shows beside the control.</summary>
+        public static string Error(Form form, Control control)
+        {
+            var errors = (ErrorProvider)form.GetType().GetField("errorProvider1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return errors.GetError(control);
         }
     }
 }

@@ -37,11 +37,10 @@ namespace WindowsFormsApp1.Tests
             using (var form = Helper.Open(new frmBai7()))
             {
                 var txt = Helper.Find<TextBox>(form, "txt_So");
-                var errors = (ErrorProvider)typeof(frmBai7).GetField("errorProvider1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
                 txt.Text = "1a";
-                Assert.Equal("chỉ được nhập từ (0->9)!", errors.GetError(txt));
+                Assert.Equal("chỉ được nhập từ (0->9)!", Helper.Error(form, txt));
                 txt.Text = "12";
-                Assert.Equal("", errors.GetError(txt));
+                Assert.Equal("", Helper.Error(form, txt));
             }
         }
 
@@ -71,7 +70,7 @@ namespace WindowsFormsApp1.Tests
             using (var form = Helper.Open(new frmBai7()))
             {
                 Pick(form, "12");
-                Assert.Equal("28", Helper.Shown(form, "btn_Tong"));
+                Assert.Equal("28", Helper.Message(form, "btn_Tong"));
             }
         }
 
@@ -81,7 +80,7 @@ namespace WindowsFormsApp1.Tests
             using (var form = Helper.Open(new frmBai7()))
             {
                 Pick(form, "12");
-                Assert.Equal("4", Helper.Shown(form, "btn_SLSoChan"));
+                Assert.Equal("4", Helper.Message(form, "btn_SLSoChan"));
             }
         }
 
@@ -91,7 +90,7 @@ namespace WindowsFormsApp1.Tests
             using (var form = Helper.Open(new frmBai7()))
             {
                 Pick(form, "12");
-                Assert.Equal("2", Helper.Shown(form, "btn_SLUSNT"));
+                Assert.Equal("2", Helper.Message(form, "btn_SLUSNT"));
             }
         }
     }

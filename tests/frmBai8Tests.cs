@@ -29,8 +29,7 @@ namespace WindowsFormsApp1.Tests
             {
                 Assert.Equal(new object[] { 5, -3 }, Items(form));
                 Assert.Equal("abc", Helper.Find<TextBox>(form, "txt_So").Text);
-                var errors = (ErrorProvider)typeof(frmBai8).GetField("errorProvider1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                Assert.Equal("chỉ được nhập từ (0->9)!", errors.GetError(Helper.Find<TextBox>(form, "txt_So")));
+                Assert.Equal("chỉ được nhập từ (0->9)!", Helper.Error(form, Helper.Find<TextBox>(form, "txt_So")));
             }
         }
 
@@ -39,7 +38,7 @@ namespace WindowsFormsApp1.Tests
         {
             using (var form = FormWith("1", "2", "3"))
             {
-                Assert.Equal("6", Helper.Shown(form, "btn_Tong"));
+                Assert.Equal("6", Helper.Message(form, "btn_Tong"));
             }
         }
 
@@ -50,7 +49,7 @@ namespace WindowsFormsApp1.Tests
             {
                 Helper.Click(form, "btn_XoaDC");
                 Assert.Equal(new object[] { 2 }, Items(form));
-                Assert.Equal("Số phần từ có trong list đang dưới 2 !", Helper.Shown(form, "btn_XoaDC"));
+                Assert.Equal("Số phần từ có trong list đang dưới 2 !", Helper.Message(form, "btn_XoaDC"));
                 Assert.Equal(new object[] { 2 }, Items(form));
             }
         }
@@ -68,7 +67,7 @@ namespace WindowsFormsApp1.Tests
             }
             using (var form = FormWith())
             {
-                Assert.Equal("không có phần tử trong list !", Helper.Shown(form, "btn_XoaIndex"));
+                Assert.Equal("không có phần tử trong list !", Helper.Message(form, "btn_XoaIndex"));
             }
         }
 
@@ -97,8 +96,8 @@ namespace WindowsFormsApp1.Tests
         {
             using (var form = FormWith("1", "2", "-3", "4"))
             {
-                Assert.Equal("2 4 ", Helper.Shown(form, "btn_Chan"));
-                Assert.Equal("1 -3 ", Helper.Shown(form, "btn_Sole"));
+                Assert.Equal("2 4 ", Helper.Message(form, "btn_Chan"));
+                Assert.Equal("1 -3 ", Helper.Message(form, "btn_Sole"));
             }
         }
     }
