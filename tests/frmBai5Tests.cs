@@ -9,7 +9,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void EachRadioButtonGivesItsFontAtTheSameSize()
         {
-            using (var form = new frmBai5())
+            using (var form = Helper.Open(new frmBai5()))
             {
                 var text = Helper.Find<TextBox>(form, "txt_text");
                 text.Text = "Xin chào";
