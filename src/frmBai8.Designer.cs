@@ -211,7 +211,7 @@ namespace WindowsFormsApp1
             this.Name = "frmBai8";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = " Bài 8 ";
-            this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBai8_FormClosing);
             this.Load += new System.EventHandler(this.frmBai8_Load);
             this.groupBox1.ResumeLayout(false);
