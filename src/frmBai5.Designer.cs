@@ -87,7 +87,7 @@ namespace WindowsFormsApp1
             this.rb_Ta.TabStop = true;
             this.rb_Ta.Text = "Tahoma";
             this.rb_Ta.UseVisualStyleBackColor = true;
-            this.rb_Ta.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            this.rb_Ta.CheckedChanged += new System.EventHandler(this.rb_Ta_CheckedChanged);
             // 
             // rb_CN
             // 

@@ -22,10 +22,9 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// Wired to rb_Ta. CheckedChanged fires when a button is unchecked as well as when it is
-        /// checked.
+        /// CheckedChanged fires when a button is unchecked as well as when it is checked.
         /// </summary>
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void rb_Ta_CheckedChanged(object sender, EventArgs e)
         {
             FontFamily mk =new FontFamily("Tahoma");
             // The new font keeps only the current point size (15.75 from the designer); its style

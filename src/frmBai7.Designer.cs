@@ -93,7 +93,7 @@ namespace WindowsFormsApp1
             this.txt_So.Name = "txt_So";
             this.txt_So.Size = new System.Drawing.Size(100, 20);
             this.txt_So.TabIndex = 0;
-            this.txt_So.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.txt_So.TextChanged += new System.EventHandler(this.txt_So_TextChanged);
             // 
             // lb_Ketqua
             // 
@@ -102,7 +102,7 @@ namespace WindowsFormsApp1
             this.lb_Ketqua.Name = "lb_Ketqua";
             this.lb_Ketqua.Size = new System.Drawing.Size(230, 95);
             this.lb_Ketqua.TabIndex = 1;
-            this.lb_Ketqua.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.lb_Ketqua.SelectedIndexChanged += new System.EventHandler(this.lb_Ketqua_SelectedIndexChanged);
             // 
             // groupBox2
             // 
@@ -122,7 +122,7 @@ namespace WindowsFormsApp1
             this.btn_Thoat.TabIndex = 3;
             this.btn_Thoat.Text = "Thoát";
             this.btn_Thoat.UseVisualStyleBackColor = true;
-            this.btn_Thoat.Click += new System.EventHandler(this.button1_Click);
+            this.btn_Thoat.Click += new System.EventHandler(this.btn_Thoat_Click);
             // 
             // btn_Tong
             // 

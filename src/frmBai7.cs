@@ -16,16 +16,16 @@ namespace WindowsFormsApp1
 
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void lb_Ketqua_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
 
         /// <summary>
-        /// Wired to txt_So. Only the last character is tested, and text that is empty or only
-        /// spaces counts as valid.
+        /// Only the last character is tested, and text that is empty or only spaces counts as
+        /// valid.
         /// </summary>
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txt_So_TextChanged(object sender, EventArgs e)
         {
             Control mk = (Control)sender;
             // The Trim check ensures the text is non-empty, so Length - 1 is at least 0.
@@ -40,7 +40,7 @@ namespace WindowsFormsApp1
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_Thoat_Click(object sender, EventArgs e)
         {
             this.Close();
         }

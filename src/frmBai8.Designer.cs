@@ -144,7 +144,7 @@ namespace WindowsFormsApp1
             this.btn_Chan.TabIndex = 6;
             this.btn_Chan.Text = "số chẵn ";
             this.btn_Chan.UseVisualStyleBackColor = true;
-            this.btn_Chan.Click += new System.EventHandler(this.button7_Click);
+            this.btn_Chan.Click += new System.EventHandler(this.btn_Chan_Click);
             // 
             // btn_binhPhuong
             // 
@@ -154,7 +154,7 @@ namespace WindowsFormsApp1
             this.btn_binhPhuong.TabIndex = 5;
             this.btn_binhPhuong.Text = "Thay bằng bình phương ";
             this.btn_binhPhuong.UseVisualStyleBackColor = true;
-            this.btn_binhPhuong.Click += new System.EventHandler(this.button6_Click);
+            this.btn_binhPhuong.Click += new System.EventHandler(this.btn_binhPhuong_Click);
             // 
             // btn_XoaIndex
             // 
@@ -174,7 +174,7 @@ namespace WindowsFormsApp1
             this.btn_XoaDC.TabIndex = 2;
             this.btn_XoaDC.Text = "Xoá phần tử đầu và cuối ";
             this.btn_XoaDC.UseVisualStyleBackColor = true;
-            this.btn_XoaDC.Click += new System.EventHandler(this.button3_Click);
+            this.btn_XoaDC.Click += new System.EventHandler(this.btn_XoaDC_Click);
             // 
             // btn_Tong
             // 

@@ -14,7 +14,7 @@ namespace WindowsFormsApp1
         /// <summary>
         /// Needs at least two items. With exactly two, both are removed and the list ends empty.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void btn_XoaDC_Click(object sender, EventArgs e)
         {
             if (lb_List.Items.Count < 2)
             {
@@ -27,7 +27,7 @@ namespace WindowsFormsApp1
                   }
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void btn_binhPhuong_Click(object sender, EventArgs e)
         {
            // Copy the items before Clear. Squaring is unchecked, so 50000 wraps to -1794967296.
            int[] query = lb_List.Items.OfType<int>().ToArray();
@@ -43,7 +43,7 @@ namespace WindowsFormsApp1
         /// Builds a space-separated list with a trailing space. If nothing matches, the message is
         /// empty.
         /// </summary>
-        private void button7_Click(object sender, EventArgs e)
+        private void btn_Chan_Click(object sender, EventArgs e)
         {
 
             string mk = "";
