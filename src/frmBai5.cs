@@ -26,31 +26,27 @@ namespace WindowsFormsApp1
         /// </summary>
         private void rb_Ta_CheckedChanged(object sender, EventArgs e)
         {
-            FontFamily mk =new FontFamily("Tahoma");
             // The new font keeps only the current point size (15.75 from the designer); its style
             // always resets to regular.
-            txt_text.Font = new System.Drawing.Font(mk, txt_text.Font.Size);
+            txt_text.Font = new Font(new FontFamily("Tahoma"), txt_text.Font.Size);
         }
 
         private void rb_TNR_CheckedChanged(object sender, EventArgs e)
         {
-            FontFamily mk = new FontFamily("Times New Roman");
-            txt_text.Font = new System.Drawing.Font(mk, txt_text.Font.Size);
+            txt_text.Font = new Font(new FontFamily("Times New Roman"), txt_text.Font.Size);
             
         }
 
         private void rb_A_CheckedChanged(object sender, EventArgs e)
         {
-            FontFamily mk = new FontFamily("Arial");
-            txt_text.Font = new System.Drawing.Font(mk, txt_text.Font.Size);
+            txt_text.Font = new Font(new FontFamily("Arial"), txt_text.Font.Size);
             
 
         }
 
         private void rb_CN_CheckedChanged(object sender, EventArgs e)
         {
-            FontFamily mk = new FontFamily("Courier New");
-            txt_text.Font = new System.Drawing.Font(mk, txt_text.Font.Size);
+            txt_text.Font = new Font(new FontFamily("Courier New"), txt_text.Font.Size);
 
         }
 
@@ -65,7 +61,7 @@ namespace WindowsFormsApp1
         /// </summary>
         private void frmBai5_FormClosing(object sender, FormClosingEventArgs e)
         {
-            DialogResult kq; kq = MessageBox.Show("CÓ MUỐN THOÁT KHÔNG !", "Thông báo ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            DialogResult kq = MessageBox.Show("CÓ MUỐN THOÁT KHÔNG !", "Thông báo ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (kq == DialogResult.Cancel)
             {
                 e.Cancel = true;

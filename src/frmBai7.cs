@@ -27,11 +27,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void txt_So_TextChanged(object sender, EventArgs e)
         {
-            Control mk = (Control)sender;
             // The Trim check ensures the text is non-empty, so Length - 1 is at least 0.
             if (txt_So.Text.Trim().Length > 0 && !char.IsDigit(txt_So.Text, txt_So.Text.Length - 1))
             {
-                errorProvider1.SetError(mk, "chỉ được nhập từ (0->9)!");
+                errorProvider1.SetError(txt_So, "chỉ được nhập từ (0->9)!");
             }
             else
             {
@@ -140,7 +139,7 @@ namespace WindowsFormsApp1
 
         private void frmBai7_FormClosing(object sender, FormClosingEventArgs e)
         {
-            DialogResult kq; kq = MessageBox.Show("CÓ MUỐN THOÁT KHÔNG !", "Thông báo ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            DialogResult kq = MessageBox.Show("CÓ MUỐN THOÁT KHÔNG !", "Thông báo ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (kq == DialogResult.Cancel)
             {
                 e.Cancel = true;

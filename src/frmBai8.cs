@@ -56,7 +56,7 @@ namespace WindowsFormsApp1
                 }
             }
 
-            MessageBox.Show(mk.ToString(), "Các số chẵn có trong list ");
+            MessageBox.Show(mk, "Các số chẵn có trong list ");
 
         }
         /// <summary>
@@ -75,10 +75,9 @@ namespace WindowsFormsApp1
 
         private void txt_So_TextChanged(object sender, EventArgs e)
         {
-            Control mk = (Control)sender;
             if (txt_So.Text.Trim().Length > 0 && !char.IsDigit(txt_So.Text, txt_So.Text.Length - 1))
             {
-                errorProvider1.SetError(mk, "chỉ được nhập từ (0->9)!");
+                errorProvider1.SetError(txt_So, "chỉ được nhập từ (0->9)!");
             }
             else
             {
@@ -109,7 +108,7 @@ namespace WindowsFormsApp1
 
         private void frmBai8_FormClosing(object sender, FormClosingEventArgs e)
         {
-            DialogResult kq; kq = MessageBox.Show("CÓ MUỐN THOÁT KHÔNG !", "Thông báo ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            DialogResult kq = MessageBox.Show("CÓ MUỐN THOÁT KHÔNG !", "Thông báo ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (kq == DialogResult.Cancel)
             {
                 e.Cancel = true;
@@ -162,7 +161,7 @@ namespace WindowsFormsApp1
                 }
             }
 
-            MessageBox.Show(mk.ToString(), "Các số lẻ có trong list ");
+            MessageBox.Show(mk, "Các số lẻ có trong list ");
 
         }
 
