@@ -127,7 +127,7 @@ namespace WindowsFormsApp1
             var query = lb_Ketqua.Items.OfType<int>().ToArray();
             foreach (int i in query)
             {
-                if (KiemTraSNT(i) == true)
+                if (KiemTraSNT(i))
                 {
                     
                     dem++;

@@ -46,17 +46,17 @@ namespace WindowsFormsApp1
         private void btn_Chan_Click(object sender, EventArgs e)
         {
 
-            string mk = "";
+            string kq = "";
             var query = lb_List.Items.OfType<int>().ToArray();
             for (int i = 0; i < query.Length; i++)
             {
-                if (CheckEvenNumber(query[i])==true )
+                if (CheckEvenNumber(query[i]))
                 {
-                    mk = mk + query[i].ToString() + " ";
+                    kq = kq + query[i].ToString() + " ";
                 }
             }
 
-            MessageBox.Show(mk, "Các số chẵn có trong list ");
+            MessageBox.Show(kq, "Các số chẵn có trong list ");
 
         }
         /// <summary>
@@ -151,17 +151,17 @@ namespace WindowsFormsApp1
 
         private void btn_Sole_Click(object sender, EventArgs e)
         {
-            string mk = "";
+            string kq = "";
             var query = lb_List.Items.OfType<int>().ToArray();
             for (int i = 0; i < query.Length; i++)
             {
-                if (CheckEvenNumber(query[i]) ==false)
+                if (!CheckEvenNumber(query[i]))
                 {
-                    mk = mk + query[i].ToString() + " ";
+                    kq = kq + query[i].ToString() + " ";
                 }
             }
 
-            MessageBox.Show(mk, "Các số lẻ có trong list ");
+            MessageBox.Show(kq, "Các số lẻ có trong list ");
 
         }
 
